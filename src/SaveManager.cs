@@ -23,7 +23,7 @@ public static class SaveManager
         // rank1 existing is taken to mean every rank key was already seeded to 0.
         if (PlayerPrefs.HasKey("rank1") == false)
         {
-            for (int i = 1; i <= 14; i++)
+            for (int i = 1; i <= totallevel; i++)
             {
                 PlayerPrefs.SetInt("rank" + i, 0);
             }
